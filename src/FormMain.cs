@@ -233,7 +233,7 @@ namespace BetAdvisor
                 model.AddGoal("Goal_ODD_10", GoalKind.Minimize, (Term)palpite10);
                 model.AddGoal("Goal_ODD_11", GoalKind.Minimize, (Term)palpite11);
 
-                model.AddGoal("Goal_PROFIT", GoalKind.Minimize, (Term)palpite0 * bets[0]);
+                model.AddGoal("Goal_PROFIT", GoalKind.Maximize, (Term)retorno);
 
 
                 // Unlike the odds, a blank stake box is not defaulted, so it throws a

@@ -248,44 +248,68 @@ namespace BetAdvisor
                     + (Term)palpite6 + (Term)palpite7 + (Term)palpite8 + (Term)palpite9 + (Term)palpite10 + (Term)palpite11) == (Term)investimento);
 
                 // Each outcome with odds above zero must pay the same return: stake × odds =
-                // retorno. Worked example with the defaults (100; odds 17, 11, 6.5): retorno = 100
-                // / (1/17 + 1/11 + 1/6.5) ≈ 329.40. The stakes are then 19.38, 29.95 and 50.68,
-                // and the profit is 229.40.
+                // retorno, and a blank outcome gets no stake. Worked example with the defaults
+                // (100; odds 17, 11, 6.5): retorno = 100 / (1/17 + 1/11 + 1/6.5) ≈ 329.40. The
+                // stakes are then 19.38, 29.95 and 50.68, and the profit is 229.40.
                 if (bets[0] > 0)
                     model.AddConstraint("Constraint_0", (Term)palpite0 * bets[0] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_0", (Term)palpite0 == 0);
 
                 if (bets[1] > 0)
                     model.AddConstraint("Constraint_1", (Term)palpite1 * bets[1] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_1", (Term)palpite1 == 0);
 
                 if (bets[2] > 0)
                     model.AddConstraint("Constraint_2", (Term)palpite2 * bets[2] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_2", (Term)palpite2 == 0);
 
                 if (bets[3] > 0)
                     model.AddConstraint("Constraint_3", (Term)palpite3 * bets[3] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_3", (Term)palpite3 == 0);
 
                 if (bets[4] > 0)
                     model.AddConstraint("Constraint_4", (Term)palpite4 * bets[4] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_4", (Term)palpite4 == 0);
 
                 if (bets[5] > 0)
                     model.AddConstraint("Constraint_5", (Term)palpite5 * bets[5] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_5", (Term)palpite5 == 0);
 
                 if (bets[6] > 0)
                     model.AddConstraint("Constraint_6", (Term)palpite6 * bets[6] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_6", (Term)palpite6 == 0);
                 
                 if (bets[7] > 0)
                     model.AddConstraint("Constraint_7", (Term)palpite7 * bets[7] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_7", (Term)palpite7 == 0);
 
                 if (bets[8] > 0)
                     model.AddConstraint("Constraint_8", (Term)palpite8 * bets[8] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_8", (Term)palpite8 == 0);
 
                 if (bets[9] > 0)
                     model.AddConstraint("Constraint_9", (Term)palpite9 * bets[9] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_9", (Term)palpite9 == 0);
 
                 if (bets[10] > 0)
                     model.AddConstraint("Constraint_10", (Term)palpite10 * bets[10] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_10", (Term)palpite10 == 0);
 
                 if (bets[11] > 0)
                     model.AddConstraint("Constraint_11", (Term)palpite11 * bets[11] == (Term)retorno);
+                else
+                    model.AddConstraint("Constraint_11", (Term)palpite11 == 0);
 
                 Solution solution = solver.Solve();
 

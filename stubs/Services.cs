@@ -94,8 +94,8 @@ namespace Microsoft.SolverFoundation.Services
     {
         internal readonly List<Decision> Decisions = new List<Decision>();
         internal readonly List<Term> Constraints = new List<Term>();
-        // Minimize goals add in, Maximize goals are taken away: the solver minimizes this.
-        internal Term Objective = 0;
+        // In the order added, each as a term to minimize: Maximize goals are negated.
+        internal readonly List<Term> Goals = new List<Term>();
 
         internal Model() { }
 
@@ -106,7 +106,7 @@ namespace Microsoft.SolverFoundation.Services
 
         public void AddGoal(string name, GoalKind kind, Term goal)
         {
-            Objective = Objective + goal * (kind == GoalKind.Minimize ? 1 : -1);
+            Goals.Add(goal * (kind == GoalKind.Minimize ? 1 : -1));
         }
 
         public void AddConstraint(string name, Term constraint)
@@ -143,12 +143,21 @@ namespace Microsoft.SolverFoundation.Services
             return model;
         }
 
-        /// <summary>Minimizes the objective subject to every constraint being 0 and every decision ≥ 0.</summary>
+        /// <summary>
+        /// Solves the goals in the order added, subject to every constraint being 0 and every
+        /// decision ≥ 0; each goal is then held at its optimum while the later ones are solved.
+        /// </summary>
         public Solution Solve()
         {
-            double[] values = SimplexSolver.Minimize(Row(model.Objective),
-                model.Constraints.Select(Row).ToArray(),
-                model.Constraints.Select(constraint => -constraint.Constant).ToArray());
+            List<double[]> rows = model.Constraints.Select(Row).ToList();
+            List<double> rhs = model.Constraints.Select(constraint => -constraint.Constant).ToList();
+            double[] values = new double[model.Decisions.Count];
+            foreach (double[] goal in model.Goals.Select(Row))
+            {
+                values = SimplexSolver.Minimize(goal, rows.ToArray(), rhs.ToArray());
+                rows.Add(goal);
+                rhs.Add(goal.Zip(values, (c, x) => c * x).Sum());
+            }
             for (int i = 0; i < values.Length; i++)
                 model.Decisions[i].SetValue(values[i]);
             return new Solution();

@@ -126,71 +126,71 @@ namespace BetAdvisor
                 txt_retornoSeAlgumGanhar.Text = "";
                 txt_lucro.Text = "";
 
-                float[] bets = new float[12];
+                float[] odds = new float[12];
 
                 // A blank box parses to 0, which skips that outcome's return constraint below.
                 // Commas become dots so that either separator parses the same under the invariant
                 // culture, whatever the Windows locale. Text such as "." alone throws and is
                 // reported by the catch.
                 if (txt_odd1.Text != "")
-                    bets[0] = float.Parse(txt_odd1.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[0] = float.Parse(txt_odd1.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[0] = 0;
+                    odds[0] = 0;
 
                 if (txt_odd2.Text != "")
-                    bets[1] = float.Parse(txt_odd2.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[1] = float.Parse(txt_odd2.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[1] = 0;
+                    odds[1] = 0;
 
                 if (txt_odd3.Text != "")
-                    bets[2] = float.Parse(txt_odd3.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[2] = float.Parse(txt_odd3.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[2] = 0;
+                    odds[2] = 0;
 
                 if (txt_odd4.Text != "")
-                    bets[3] = float.Parse(txt_odd4.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[3] = float.Parse(txt_odd4.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[3] = 0;
+                    odds[3] = 0;
 
                 if (txt_odd5.Text != "")
-                    bets[4] = float.Parse(txt_odd5.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[4] = float.Parse(txt_odd5.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[4] = 0;
+                    odds[4] = 0;
 
                 if (txt_odd6.Text != "")
-                    bets[5] = float.Parse(txt_odd6.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[5] = float.Parse(txt_odd6.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[5] = 0;
+                    odds[5] = 0;
 
                 if (txt_odd7.Text != "")
-                    bets[6] = float.Parse(txt_odd7.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[6] = float.Parse(txt_odd7.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[6] = 0;
+                    odds[6] = 0;
 
                 if (txt_odd8.Text != "")
-                    bets[7] = float.Parse(txt_odd8.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[7] = float.Parse(txt_odd8.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[7] = 0;
+                    odds[7] = 0;
 
                 if (txt_odd9.Text != "")
-                    bets[8] = float.Parse(txt_odd9.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[8] = float.Parse(txt_odd9.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[8] = 0;
+                    odds[8] = 0;
 
                 if (txt_odd10.Text != "")
-                    bets[9] = float.Parse(txt_odd10.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[9] = float.Parse(txt_odd10.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[9] = 0;
+                    odds[9] = 0;
 
                 if (txt_odd11.Text != "")
-                    bets[10] = float.Parse(txt_odd11.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[10] = float.Parse(txt_odd11.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[10] = 0;
+                    odds[10] = 0;
 
                 if (txt_odd12.Text != "")
-                    bets[11] = float.Parse(txt_odd12.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                    odds[11] = float.Parse(txt_odd12.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    bets[11] = 0;
+                    odds[11] = 0;
 
                 Decision palpite0 = new Decision(Domain.RealNonnegative, "ODD_0");
                 Decision palpite1 = new Decision(Domain.RealNonnegative, "ODD_1");
@@ -251,63 +251,63 @@ namespace BetAdvisor
                 // retorno, and a blank outcome gets no stake. Worked example with the defaults
                 // (100; odds 17, 11, 6.5): retorno = 100 / (1/17 + 1/11 + 1/6.5) ≈ 329.40. The
                 // stakes are then 19.38, 29.95 and 50.68, and the profit is 229.40.
-                if (bets[0] > 0)
-                    model.AddConstraint("Constraint_0", (Term)palpite0 * bets[0] == (Term)retorno);
+                if (odds[0] > 0)
+                    model.AddConstraint("Constraint_0", (Term)palpite0 * odds[0] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_0", (Term)palpite0 == 0);
 
-                if (bets[1] > 0)
-                    model.AddConstraint("Constraint_1", (Term)palpite1 * bets[1] == (Term)retorno);
+                if (odds[1] > 0)
+                    model.AddConstraint("Constraint_1", (Term)palpite1 * odds[1] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_1", (Term)palpite1 == 0);
 
-                if (bets[2] > 0)
-                    model.AddConstraint("Constraint_2", (Term)palpite2 * bets[2] == (Term)retorno);
+                if (odds[2] > 0)
+                    model.AddConstraint("Constraint_2", (Term)palpite2 * odds[2] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_2", (Term)palpite2 == 0);
 
-                if (bets[3] > 0)
-                    model.AddConstraint("Constraint_3", (Term)palpite3 * bets[3] == (Term)retorno);
+                if (odds[3] > 0)
+                    model.AddConstraint("Constraint_3", (Term)palpite3 * odds[3] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_3", (Term)palpite3 == 0);
 
-                if (bets[4] > 0)
-                    model.AddConstraint("Constraint_4", (Term)palpite4 * bets[4] == (Term)retorno);
+                if (odds[4] > 0)
+                    model.AddConstraint("Constraint_4", (Term)palpite4 * odds[4] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_4", (Term)palpite4 == 0);
 
-                if (bets[5] > 0)
-                    model.AddConstraint("Constraint_5", (Term)palpite5 * bets[5] == (Term)retorno);
+                if (odds[5] > 0)
+                    model.AddConstraint("Constraint_5", (Term)palpite5 * odds[5] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_5", (Term)palpite5 == 0);
 
-                if (bets[6] > 0)
-                    model.AddConstraint("Constraint_6", (Term)palpite6 * bets[6] == (Term)retorno);
+                if (odds[6] > 0)
+                    model.AddConstraint("Constraint_6", (Term)palpite6 * odds[6] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_6", (Term)palpite6 == 0);
                 
-                if (bets[7] > 0)
-                    model.AddConstraint("Constraint_7", (Term)palpite7 * bets[7] == (Term)retorno);
+                if (odds[7] > 0)
+                    model.AddConstraint("Constraint_7", (Term)palpite7 * odds[7] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_7", (Term)palpite7 == 0);
 
-                if (bets[8] > 0)
-                    model.AddConstraint("Constraint_8", (Term)palpite8 * bets[8] == (Term)retorno);
+                if (odds[8] > 0)
+                    model.AddConstraint("Constraint_8", (Term)palpite8 * odds[8] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_8", (Term)palpite8 == 0);
 
-                if (bets[9] > 0)
-                    model.AddConstraint("Constraint_9", (Term)palpite9 * bets[9] == (Term)retorno);
+                if (odds[9] > 0)
+                    model.AddConstraint("Constraint_9", (Term)palpite9 * odds[9] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_9", (Term)palpite9 == 0);
 
-                if (bets[10] > 0)
-                    model.AddConstraint("Constraint_10", (Term)palpite10 * bets[10] == (Term)retorno);
+                if (odds[10] > 0)
+                    model.AddConstraint("Constraint_10", (Term)palpite10 * odds[10] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_10", (Term)palpite10 == 0);
 
-                if (bets[11] > 0)
-                    model.AddConstraint("Constraint_11", (Term)palpite11 * bets[11] == (Term)retorno);
+                if (odds[11] > 0)
+                    model.AddConstraint("Constraint_11", (Term)palpite11 * odds[11] == (Term)retorno);
                 else
                     model.AddConstraint("Constraint_11", (Term)palpite11 == 0);
 

@@ -220,20 +220,20 @@ namespace BetAdvisor
                 model.AddDecision(palpite11);
                 model.AddDecision(retorno);
 
-                model.AddGoal("Goal_ODD_0", GoalKind.Minimize, (Term)palpite0);
-                model.AddGoal("Goal_ODD_1", GoalKind.Minimize, (Term)palpite1);
-                model.AddGoal("Goal_ODD_2", GoalKind.Minimize, (Term)palpite2);
-                model.AddGoal("Goal_ODD_3", GoalKind.Minimize, (Term)palpite3);
-                model.AddGoal("Goal_ODD_4", GoalKind.Minimize, (Term)palpite4);
-                model.AddGoal("Goal_ODD_5", GoalKind.Minimize, (Term)palpite5);
-                model.AddGoal("Goal_ODD_6", GoalKind.Minimize, (Term)palpite6);
-                model.AddGoal("Goal_ODD_7", GoalKind.Minimize, (Term)palpite7);
-                model.AddGoal("Goal_ODD_8", GoalKind.Minimize, (Term)palpite8);
-                model.AddGoal("Goal_ODD_9", GoalKind.Minimize, (Term)palpite9);
-                model.AddGoal("Goal_ODD_10", GoalKind.Minimize, (Term)palpite10);
-                model.AddGoal("Goal_ODD_11", GoalKind.Minimize, (Term)palpite11);
+                model.AddGoal("Goal_ODD_0", GoalKind.Minimize, palpite0);
+                model.AddGoal("Goal_ODD_1", GoalKind.Minimize, palpite1);
+                model.AddGoal("Goal_ODD_2", GoalKind.Minimize, palpite2);
+                model.AddGoal("Goal_ODD_3", GoalKind.Minimize, palpite3);
+                model.AddGoal("Goal_ODD_4", GoalKind.Minimize, palpite4);
+                model.AddGoal("Goal_ODD_5", GoalKind.Minimize, palpite5);
+                model.AddGoal("Goal_ODD_6", GoalKind.Minimize, palpite6);
+                model.AddGoal("Goal_ODD_7", GoalKind.Minimize, palpite7);
+                model.AddGoal("Goal_ODD_8", GoalKind.Minimize, palpite8);
+                model.AddGoal("Goal_ODD_9", GoalKind.Minimize, palpite9);
+                model.AddGoal("Goal_ODD_10", GoalKind.Minimize, palpite10);
+                model.AddGoal("Goal_ODD_11", GoalKind.Minimize, palpite11);
 
-                model.AddGoal("Goal_PROFIT", GoalKind.Maximize, (Term)retorno);
+                model.AddGoal("Goal_PROFIT", GoalKind.Maximize, retorno);
 
 
                 // Unlike the odds, a blank stake box is not defaulted, so it throws a
@@ -244,74 +244,74 @@ namespace BetAdvisor
                 // All twelve stakes must add up to exactly the stake entered.
                 // Domain.RealNonnegative keeps every stake at zero or above.
                 model.AddConstraint("Constraint_PROFIT",
-                    ((Term)palpite0 + (Term)palpite1 + (Term)palpite2 + (Term)palpite3 + (Term)palpite4 + (Term)palpite5
-                    + (Term)palpite6 + (Term)palpite7 + (Term)palpite8 + (Term)palpite9 + (Term)palpite10 + (Term)palpite11) == (Term)investimento);
+                    (palpite0 + palpite1 + palpite2 + palpite3 + palpite4 + palpite5
+                    + palpite6 + palpite7 + palpite8 + palpite9 + palpite10 + palpite11) == investimento);
 
                 // Each outcome with odds above zero must pay the same return: stake × odds =
                 // retorno, and a blank outcome gets no stake. Worked example with the defaults
                 // (100; odds 17, 11, 6.5): retorno = 100 / (1/17 + 1/11 + 1/6.5) ≈ 329.40. The
                 // stakes are then 19.38, 29.95 and 50.68, and the profit is 229.40.
                 if (odds[0] > 0)
-                    model.AddConstraint("Constraint_0", (Term)palpite0 * odds[0] == (Term)retorno);
+                    model.AddConstraint("Constraint_0", palpite0 * odds[0] == retorno);
                 else
-                    model.AddConstraint("Constraint_0", (Term)palpite0 == 0);
+                    model.AddConstraint("Constraint_0", palpite0 == 0);
 
                 if (odds[1] > 0)
-                    model.AddConstraint("Constraint_1", (Term)palpite1 * odds[1] == (Term)retorno);
+                    model.AddConstraint("Constraint_1", palpite1 * odds[1] == retorno);
                 else
-                    model.AddConstraint("Constraint_1", (Term)palpite1 == 0);
+                    model.AddConstraint("Constraint_1", palpite1 == 0);
 
                 if (odds[2] > 0)
-                    model.AddConstraint("Constraint_2", (Term)palpite2 * odds[2] == (Term)retorno);
+                    model.AddConstraint("Constraint_2", palpite2 * odds[2] == retorno);
                 else
-                    model.AddConstraint("Constraint_2", (Term)palpite2 == 0);
+                    model.AddConstraint("Constraint_2", palpite2 == 0);
 
                 if (odds[3] > 0)
-                    model.AddConstraint("Constraint_3", (Term)palpite3 * odds[3] == (Term)retorno);
+                    model.AddConstraint("Constraint_3", palpite3 * odds[3] == retorno);
                 else
-                    model.AddConstraint("Constraint_3", (Term)palpite3 == 0);
+                    model.AddConstraint("Constraint_3", palpite3 == 0);
 
                 if (odds[4] > 0)
-                    model.AddConstraint("Constraint_4", (Term)palpite4 * odds[4] == (Term)retorno);
+                    model.AddConstraint("Constraint_4", palpite4 * odds[4] == retorno);
                 else
-                    model.AddConstraint("Constraint_4", (Term)palpite4 == 0);
+                    model.AddConstraint("Constraint_4", palpite4 == 0);
 
                 if (odds[5] > 0)
-                    model.AddConstraint("Constraint_5", (Term)palpite5 * odds[5] == (Term)retorno);
+                    model.AddConstraint("Constraint_5", palpite5 * odds[5] == retorno);
                 else
-                    model.AddConstraint("Constraint_5", (Term)palpite5 == 0);
+                    model.AddConstraint("Constraint_5", palpite5 == 0);
 
                 if (odds[6] > 0)
-                    model.AddConstraint("Constraint_6", (Term)palpite6 * odds[6] == (Term)retorno);
+                    model.AddConstraint("Constraint_6", palpite6 * odds[6] == retorno);
                 else
-                    model.AddConstraint("Constraint_6", (Term)palpite6 == 0);
+                    model.AddConstraint("Constraint_6", palpite6 == 0);
                 
                 if (odds[7] > 0)
-                    model.AddConstraint("Constraint_7", (Term)palpite7 * odds[7] == (Term)retorno);
+                    model.AddConstraint("Constraint_7", palpite7 * odds[7] == retorno);
                 else
-                    model.AddConstraint("Constraint_7", (Term)palpite7 == 0);
+                    model.AddConstraint("Constraint_7", palpite7 == 0);
 
                 if (odds[8] > 0)
-                    model.AddConstraint("Constraint_8", (Term)palpite8 * odds[8] == (Term)retorno);
+                    model.AddConstraint("Constraint_8", palpite8 * odds[8] == retorno);
                 else
-                    model.AddConstraint("Constraint_8", (Term)palpite8 == 0);
+                    model.AddConstraint("Constraint_8", palpite8 == 0);
 
                 if (odds[9] > 0)
-                    model.AddConstraint("Constraint_9", (Term)palpite9 * odds[9] == (Term)retorno);
+                    model.AddConstraint("Constraint_9", palpite9 * odds[9] == retorno);
                 else
-                    model.AddConstraint("Constraint_9", (Term)palpite9 == 0);
+                    model.AddConstraint("Constraint_9", palpite9 == 0);
 
                 if (odds[10] > 0)
-                    model.AddConstraint("Constraint_10", (Term)palpite10 * odds[10] == (Term)retorno);
+                    model.AddConstraint("Constraint_10", palpite10 * odds[10] == retorno);
                 else
-                    model.AddConstraint("Constraint_10", (Term)palpite10 == 0);
+                    model.AddConstraint("Constraint_10", palpite10 == 0);
 
                 if (odds[11] > 0)
-                    model.AddConstraint("Constraint_11", (Term)palpite11 * odds[11] == (Term)retorno);
+                    model.AddConstraint("Constraint_11", palpite11 * odds[11] == retorno);
                 else
-                    model.AddConstraint("Constraint_11", (Term)palpite11 == 0);
+                    model.AddConstraint("Constraint_11", palpite11 == 0);
 
-                Solution solution = solver.Solve();
+                solver.Solve();
 
                 // Only positive stakes are shown. Unused outcomes stay blank because of the
                 // clearing above.

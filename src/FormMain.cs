@@ -73,13 +73,13 @@ namespace BetAdvisor
             }
                 
 
-            // Only digits, backspace (8), '.' and ',' get through. Once either separator is
+            // Only digits, backspace, '.' and ',' get through. Once either separator is
             // present, only digits and backspace are allowed, so at most one separator can be
             // typed. Pasted text does not raise KeyPress, so Calcular still has to cope with any
             // text.
-            if (!Char.IsDigit(ch) && ch != 8 && ch != '.' && ch != ','
-                || ((((TextBox)sender).Text.Contains('.')) && ch != 8 && !Char.IsDigit(ch))
-                || ((((TextBox)sender).Text.Contains(',')) && ch != 8 && !Char.IsDigit(ch)))
+            if (!Char.IsDigit(ch) && ch != (char)Keys.Back && ch != '.' && ch != ','
+                || ((((TextBox)sender).Text.Contains('.')) && ch != (char)Keys.Back && !Char.IsDigit(ch))
+                || ((((TextBox)sender).Text.Contains(',')) && ch != (char)Keys.Back && !Char.IsDigit(ch)))
             {
                 e.Handled = true;
             }
